@@ -463,7 +463,7 @@ namespace Dundas.Gauges.WinControl
 
 			foreach (GaugeLabel label in Labels.Where(l => l.Visible))
 			{
-				graphics.DrawString(label.Text.Replace("\\n", "\n"), Font, Brushes.Black, rect_of(label), centred);
+				graphics.DrawString(label.Text.Replace("\\n", "\n"), Font, Brushes.Black, rect_of(label), new StringFormat { LineAlignment = StringAlignment.Center });
 			}
 		}
 
@@ -498,8 +498,9 @@ namespace Dundas.Gauges.WinControl
 					}
 					else
 					{
-						p_graphics.FillPolygon(brush, new[] { new PointF(band.Left, band.Top), new PointF(band.Right, band.Top),
-							new PointF(band.Left + POINTER_HALF_WIDTH, band.Bottom) });
+						PointF[] marker = { new PointF(band.Left, band.Top), new PointF(band.Right, band.Top), new PointF(band.Left + POINTER_HALF_WIDTH, band.Bottom) };
+						p_graphics.FillPolygon(brush, marker);
+						p_graphics.DrawPolygon(Pens.DimGray, marker);
 					}
 				}
 			}
