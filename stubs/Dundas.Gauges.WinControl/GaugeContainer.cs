@@ -320,6 +320,8 @@ namespace Dundas.Gauges.WinControl
 		private const double START_ANGLE = 20;
 		private const double SWEEP_ANGLE = 320;
 
+		private static readonly StringFormat CENTRED = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
+
 		private PointerBase m_drag_pointer;		// the pointer or knob that the mouse drags
 		private GaugeBase m_drag_gauge;
 
@@ -448,8 +450,6 @@ namespace Dundas.Gauges.WinControl
 				}
 			}
 
-			StringFormat centred = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
-
 			foreach (StateIndicator indicator in StateIndicators)
 			{
 				State state = indicator.States.FirstOrDefault(s => s.StartValue <= indicator.Value && indicator.Value <= s.EndValue);
@@ -458,7 +458,7 @@ namespace Dundas.Gauges.WinControl
 				{
 					graphics.FillRectangle(brush, rect);
 				}
-				graphics.DrawString(state != null ? state.Text : indicator.Text, Font, Brushes.Black, rect, centred);
+				graphics.DrawString(state != null ? state.Text : indicator.Text, Font, Brushes.Black, rect, CENTRED);
 			}
 
 			foreach (GaugeLabel label in Labels.Where(l => l.Visible))
@@ -527,9 +527,8 @@ namespace Dundas.Gauges.WinControl
 				p_graphics.DrawLine(Pens.Black, point_at(pivot, radius, angle_of(scale, tick)), point_at(pivot, radius + 5, angle_of(scale, tick)));
 			}
 
-			StringFormat centred = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
-			p_graphics.DrawString(scale.Minimum.ToString("0.#"), Font, Brushes.Black, point_at(pivot, radius + 13, START_ANGLE), centred);
-			p_graphics.DrawString(scale.Maximum.ToString("0.#"), Font, Brushes.Black, point_at(pivot, radius + 13, START_ANGLE + SWEEP_ANGLE), centred);
+			p_graphics.DrawString(scale.Minimum.ToString("0.#"), Font, Brushes.Black, point_at(pivot, radius + 13, START_ANGLE), CENTRED);
+			p_graphics.DrawString(scale.Maximum.ToString("0.#"), Font, Brushes.Black, point_at(pivot, radius + 13, START_ANGLE + SWEEP_ANGLE), CENTRED);
 
 			foreach (Knob knob in p_gauge.Knobs)
 			{
@@ -568,13 +567,18 @@ namespace Dundas.Gauges.WinControl
 
 		private IEnumerable<GaugeBase> visible_gauges()
 		{
-			return CircularGauges.Cast<GaugeBase>().Concat(LinearGauges).Where(g => g.Visible);
+			return all_gauges().Where(g => g.Visible);
+		}
+
+		private IEnumerable<GaugeBase> all_gauges()
+		{
+			return CircularGauges.Cast<GaugeBase>().Concat(LinearGauges);
 		}
 
 		private RectangleF rect_of(PositionedElement p_element)
 		{
 			string parent_name = p_element.Parent.Substring(p_element.Parent.IndexOf('.') + 1);
-			GaugeBase parent = CircularGauges.Cast<GaugeBase>().Concat(LinearGauges).FirstOrDefault(g => g.Name == parent_name);
+			GaugeBase parent = all_gauges().FirstOrDefault(g => g.Name == parent_name);
 			RectangleF outer = parent != null ? rect_of(parent) : (RectangleF)ClientRectangle;
 
 			return new RectangleF(outer.X + outer.Width * p_element.Location.X / 100, outer.Y + outer.Height * p_element.Location.Y / 100,
